@@ -1,3 +1,4 @@
+using System;
 using Dalrazo.B2B.ResourcesVentas;
 
 Console.WriteLine(Albaranes.lblBATituloBusqueda);
